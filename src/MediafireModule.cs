@@ -20,10 +20,11 @@ namespace Pelvora.PIT.Mediafire
         }
 
         /// <summary>
-        /// Initialize does nothing, so the view is never registered with any region.
+        /// Initialize registers the view with the shell's MainRegion.
         /// </summary>
         public void Initialize()
         {
+            _RegionManager.RegisterViewWithRegion("MainRegion", typeof(Views.MediafireResultView));
         }
     }
 }
